@@ -117,11 +117,11 @@ namespace Assets.Code.Model.Proto
     public class ClaimableRewardBoosterInfo : global::ProtoBuf.IExtensible
     {
         private string _boosterId;
-        private AssetBundle _model = null;
+        private global::Assets.Code.Model.Proto.Content.AssetBundleEntryMsg _model = null;
 
-        private AssetBundle _smallIcon = null;
+        private global::Assets.Code.Model.Proto.Content.AssetBundleEntryMsg _smallIcon = null;
 
-        private AssetBundle _largeIcon = null;
+        private global::Assets.Code.Model.Proto.Content.AssetBundleEntryMsg _largeIcon = null;
 
         private string _translationId;
         private global::ProtoBuf.IExtension extensionObject;
@@ -158,7 +158,7 @@ namespace Assets.Code.Model.Proto
 
         [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"model", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
-        public AssetBundle model
+        public global::Assets.Code.Model.Proto.Content.AssetBundleEntryMsg model
         {
             get { return _model; }
             set { _model = value; }
@@ -166,7 +166,7 @@ namespace Assets.Code.Model.Proto
 
         [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"smallIcon", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
-        public AssetBundle smallIcon
+        public global::Assets.Code.Model.Proto.Content.AssetBundleEntryMsg smallIcon
         {
             get { return _smallIcon; }
             set { _smallIcon = value; }
@@ -174,7 +174,7 @@ namespace Assets.Code.Model.Proto
 
         [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"largeIcon", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
-        public AssetBundle largeIcon
+        public global::Assets.Code.Model.Proto.Content.AssetBundleEntryMsg largeIcon
         {
             get { return _largeIcon; }
             set { _largeIcon = value; }

@@ -73,10 +73,10 @@ namespace Assets.Code.Model.Proto.Content {
     /// <summary>
     /// Null when absent; callers must check before reading its bounds.
     /// </summary>
-    private global::Assets.Code.Model.Proto.General.MinMaxMsg _timer = default(global::Assets.Code.Model.Proto.General.MinMaxMsg);
+    private global::Assets.Code.Model.Proto.Content.MinMaxMsg _timer = default(global::Assets.Code.Model.Proto.Content.MinMaxMsg);
     [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"timer", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    [global::System.ComponentModel.DefaultValue(default(global::Assets.Code.Model.Proto.General.MinMaxMsg))]
-    public global::Assets.Code.Model.Proto.General.MinMaxMsg timer {
+    [global::System.ComponentModel.DefaultValue(default(global::Assets.Code.Model.Proto.Content.MinMaxMsg))]
+    public global::Assets.Code.Model.Proto.Content.MinMaxMsg timer {
       get { return _timer; }
       set { _timer = value; }
     }

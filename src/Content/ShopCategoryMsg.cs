@@ -70,9 +70,9 @@ namespace Assets.Code.Model.Proto.Content {
     /// Read-only list with no setter; entries are appended on deserialize, and an empty list writes
     /// nothing.
     /// </summary>
-    private readonly global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Shop.ShopItemRefMsg> _shopItems = new global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Shop.ShopItemRefMsg>();
+    private readonly global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.ShopItemRefMsg> _shopItems = new global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.ShopItemRefMsg>();
     [global::ProtoBuf.ProtoMember(4, Name=@"shopItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    public global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Shop.ShopItemRefMsg> shopItems {
+    public global::System.Collections.Generic.List<global::Assets.Code.Model.Proto.Content.ShopItemRefMsg> shopItems {
       get { return _shopItems; }
     }
   

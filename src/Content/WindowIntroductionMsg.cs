@@ -11,10 +11,10 @@ namespace Assets.Code.Model.Proto.Content {
     /// A nested message has no Specified flag; null means absent, and the DefaultValue of null
     /// keeps it from being written.
     /// </summary>
-    private global::Assets.Code.Model.Proto.Assets.AssetBundleEntryMsg _character = default(global::Assets.Code.Model.Proto.Assets.AssetBundleEntryMsg);
+    private global::Assets.Code.Model.Proto.Content.AssetBundleEntryMsg _character = default(global::Assets.Code.Model.Proto.Content.AssetBundleEntryMsg);
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"character", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    [global::System.ComponentModel.DefaultValue(default(global::Assets.Code.Model.Proto.Assets.AssetBundleEntryMsg))]
-    public global::Assets.Code.Model.Proto.Assets.AssetBundleEntryMsg character {
+    [global::System.ComponentModel.DefaultValue(default(global::Assets.Code.Model.Proto.Content.AssetBundleEntryMsg))]
+    public global::Assets.Code.Model.Proto.Content.AssetBundleEntryMsg character {
       get { return _character; }
       set { _character = value; }
     }

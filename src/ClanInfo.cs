@@ -1,0 +1,14 @@
+namespace Assets.Code.Model.Proto
+{
+    /// <summary>
+    /// A clan as shown in clan details and rankings.
+    /// Declares no fields: what the other side sends in it is kept in the extension object and written back out.
+    /// </summary>
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ClanInfo")]
+    public class ClanInfo : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+}
